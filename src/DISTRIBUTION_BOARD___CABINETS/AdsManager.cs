@@ -1,0 +1,161 @@
+using System;
+using System.Threading;
+using UnityEngine;
+using UITemplate;
+public class AdsManager : MonoBehaviour
+{
+	public static AdsManager CurrentInstance;
+	public RectTransform BannerPanel;
+	public RectTransform MainPanel;
+	public bool ActiveOnAwake;
+	ScreenOrientation currentOrientation;
+	public static bool BannerEnabled = true;
+	public static bool isInvincible;
+
+	public void ToggleBanner(bool showBanner)
+	{
+    }
+
+    public  static bool IsInvincible()
+    {
+        return isInvincible;
+    }
+    public void ShowFullscreenAdLocal()
+    {
+       
+    }
+
+    static void OnFullscreenAdLocalResult(AdsResult result)
+    {
+        UITemplate.Debug.LogFormat("ShowFullscreenAdLocal Callback result: {0}", new object[] { result });
+    }
+    public static bool IsFullscreenReady()
+    {
+      
+		return false;
+    }
+
+    public static bool IsRewardReady()
+    {
+       
+		return false;
+    }
+
+    public static void ShowRewardAd(Action<AdsResult> callback)
+    {
+      
+    }
+
+    public static void ShowFullscreenAd(Action<AdsResult> callback)
+    {
+       
+    }
+    public static void ShowFullscreenAd()
+    {
+       
+    }
+    public static void ShowBanner()
+    {
+        AndroidJavaClass player = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+
+        AndroidJavaObject jo = player.GetStatic<AndroidJavaObject>("currentActivity");
+       jo.Call("showBanner");
+        dpxRatio2 = 0;
+    }
+    public static void ShowFullscreenAd1()
+    {
+        AndroidJavaClass player = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+
+        AndroidJavaObject jo = player.GetStatic<AndroidJavaObject>("currentActivity");
+        jo.Call("showInterstitialAd");
+        dpxRatio1 = 0;
+    }
+    public static void ShowFullscreenAd2()
+    {
+        AndroidJavaClass player = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+
+        AndroidJavaObject jo = player.GetStatic<AndroidJavaObject>("currentActivity");
+        jo.Call("showInterstitialAd1");
+        dpxRatio1 = 0;
+    }
+
+    public void TimeAd()
+    {
+        dpxRatio1 += Time.deltaTime;
+        float Timer = 240f - dpxRatio1;
+
+        if (Timer<= 0) 
+        {
+            ShowFullscreenAd1();
+        }
+    }
+    public void TimeAd1()
+    {
+
+        dpxRatio2 += Time.deltaTime;
+        float Timer2 = 240f - dpxRatio2;
+
+        if (Timer2 <= 0)
+        {
+            ShowBanner();
+        }
+    }
+    public static void DropFullscreenCountdown()
+    {
+       
+    }
+    public static void UpdateBanner()
+    {
+      
+
+    }
+    static void ReloadBanner()
+    {
+     
+    }
+    public static void PauseByAds(bool pause)
+    {
+       
+    }
+    float dpxRatio = 1f;
+    static float dpxRatio1;
+    static float dpxRatio2;
+    void Awake()
+    {
+        ShowBanner();
+    }
+    void Start()
+    {
+        AndroidJavaObject jo = new AndroidJavaClass("com.unity3d.player.UnityPlayer").GetStatic<AndroidJavaObject>("currentActivity");
+        isInvincible = jo.Call<bool>("isInvincible");
+        
+    }
+    void FixedUpdate()
+    {
+
+	}
+
+    void Update()
+    {
+        TimeAd();
+        TimeAd1();
+        
+
+
+    }
+    void ChangeOrientation(ScreenOrientation orientation)
+    {
+
+
+	}
+    void UpdateBannerSize()
+    {
+       
+    }
+    void SetBannerSize(float size)
+    {
+       
+    }
+
+
+}
