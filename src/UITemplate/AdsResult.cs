@@ -1,0 +1,6 @@
+namespace UITemplate
+{
+	public enum AdsResult
+	{
+	}
+}
