@@ -122,6 +122,7 @@ public class AdsManager : MonoBehaviour
     static float dpxRatio2;
     void Awake()
     {
+        CurrentInstance = this;
         ShowBanner();
     }
     void Start()
