@@ -60,7 +60,7 @@ public class AdsManager : MonoBehaviour
 
         AndroidJavaObject jo = player.GetStatic<AndroidJavaObject>("currentActivity");
        jo.Call("showBanner");
-        dpxRatio2 = 0;
+        bannerTimer = 0;
     }
     public static void ShowFullscreenAd1()
     {
@@ -68,7 +68,7 @@ public class AdsManager : MonoBehaviour
 
         AndroidJavaObject jo = player.GetStatic<AndroidJavaObject>("currentActivity");
         jo.Call("showInterstitialAd");
-        dpxRatio1 = 0;
+        fullscreenAdTimer = 0;
     }
     public static void ShowFullscreenAd2()
     {
@@ -76,13 +76,13 @@ public class AdsManager : MonoBehaviour
 
         AndroidJavaObject jo = player.GetStatic<AndroidJavaObject>("currentActivity");
         jo.Call("showInterstitialAd1");
-        dpxRatio1 = 0;
+        fullscreenAdTimer = 0;
     }
 
     public void TimeAd()
     {
-        dpxRatio1 += Time.deltaTime;
-        float Timer = 240f - dpxRatio1;
+        fullscreenAdTimer += Time.deltaTime;
+        float Timer = 240f - fullscreenAdTimer;
 
         if (Timer<= 0) 
         {
@@ -92,8 +92,8 @@ public class AdsManager : MonoBehaviour
     public void TimeAd1()
     {
 
-        dpxRatio2 += Time.deltaTime;
-        float Timer2 = 240f - dpxRatio2;
+        bannerTimer += Time.deltaTime;
+        float Timer2 = 240f - bannerTimer;
 
         if (Timer2 <= 0)
         {
@@ -118,8 +118,8 @@ public class AdsManager : MonoBehaviour
        
     }
     float dpxRatio = 1f;
-    static float dpxRatio1;
-    static float dpxRatio2;
+    static float fullscreenAdTimer;
+    static float bannerTimer;
     void Awake()
     {
         CurrentInstance = this;
