@@ -82,9 +82,8 @@ public class AdsManager : MonoBehaviour
     public void TimeAd()
     {
         fullscreenAdTimer += Time.deltaTime;
-        float Timer = 240f - fullscreenAdTimer;
 
-        if (Timer<= 0) 
+        if (fullscreenAdTimer >= 240f)
         {
             ShowFullscreenAd1();
         }
@@ -93,9 +92,8 @@ public class AdsManager : MonoBehaviour
     {
 
         bannerTimer += Time.deltaTime;
-        float Timer2 = 240f - bannerTimer;
 
-        if (Timer2 <= 0)
+        if (bannerTimer >= 240f)
         {
             ShowBanner();
         }
